@@ -4,6 +4,8 @@ namespace SecondLife
 {
     public partial class XEngineScript : XEngineScriptBase
     {
+        LSL_Types.LSLInteger ch;
+        LSL_Types.LSLInteger side;
         public XEngineScript(System.Threading.WaitHandle coopSleepHandle) : base(coopSleepHandle)
         {
             ch = new LSL_Types.LSLInteger(300303);
